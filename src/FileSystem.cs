@@ -1,0 +1,232 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Xml;
+using System.IO;
+
+using System.Media;
+
+using BrawlLib.IO;
+using BrawlLib.Wii;
+using BrawlLib.SSBB;
+using BrawlLib.Memory;
+using BrawlLib.SSBB.ResourceNodes;
+using BrawlLib.Modeling;
+
+
+namespace WindowsFormsApplication1
+{
+    class FileSystem
+    {
+        static ARCNode comFile = new ARCNode();
+        private static string lastLoadedComPath = null;
+        private static TreeNodeCollection simpleRoot;
+
+
+        private struct NodeInfo
+        {
+            public string portraitPath;
+            public string iconPath;
+            public string titlePath;
+        }
+
+        public static void Load(TreeNodeCollection nodes, TreeNodeCollection simpleNodes)
+        {
+            simpleRoot = simpleNodes;
+            XmlReader reader = XmlReader.Create("brawlFileSystem.xml");
+            reader.Read();
+            TreeNode node = null;
+            while (reader.Read())
+            {
+                reader.MoveToElement();
+                if (reader.Name.CompareTo("Folder") == 0)
+                {
+                    if (reader.AttributeCount == 0)
+                        node = node.Parent;
+                    else
+                    {
+                        TreeNode a = new TreeNode(reader.GetAttribute("Name"));
+                        if (node != null)
+                            node.Nodes.Add(a);
+                        else
+                            nodes.Add(a);
+                        node = a;
+                    }
+                }
+                if (reader.Name.CompareTo("File") == 0)
+                {
+                    if (node == null)
+                        nodes.Add(reader.GetAttribute("Name"));
+                    else
+                    {
+                        TreeNode a = node.Nodes.Add(reader.GetAttribute("Name"));
+                        NodeInfo tag = new NodeInfo();
+                        tag.portraitPath = "";
+                        if (reader.GetAttribute("portrait") != null)
+                        tag.portraitPath =  reader.GetAttribute("portrait");
+                        tag.iconPath = "";
+                        if (reader.GetAttribute("icon") != null)
+                        tag.iconPath = reader.GetAttribute("icon");
+                        tag.titlePath = "";
+                        if (reader.GetAttribute("title") != null)
+                        tag.titlePath = reader.GetAttribute("title");
+                        a.Tag = tag;
+                        if (reader.GetAttribute("simple") != null)
+                        {
+                            AddSimple(reader.GetAttribute("simple"),a.FullPath,a);
+                        }
+
+                    }
+                }
+            }
+            reader.Close();
+        }
+
+        static private void AddSimple(string path, string value, TreeNode realNode)
+        {
+            string[] d = path.Split('/');
+            value = '/' + value.Replace('\\','/');
+            var name = value.Substring(value.LastIndexOf('/') + 1); 
+            var a = simpleRoot;
+            for(int i=0; i <= d.Length; i++)
+            {
+                if (i == d.Length) {
+                    var c = new TreeNode(name);
+                    c.ToolTipText = value;
+                    NodeInfo tag = new NodeInfo();
+                    NodeInfo realTag = (NodeInfo)realNode.Tag;
+                    tag.portraitPath = realTag.portraitPath;
+                    tag.iconPath = realTag.iconPath;
+                    tag.titlePath = realTag.titlePath;
+                    c.Tag = tag;
+                    a.Add(c);
+                    return;
+                }
+                if (a[d[i]] == null) 
+                {
+                    a.Add(d[i]).Name = d[i];
+                    a[(a.Count - 1)].ToolTipText = "simpleFolder";
+                }
+                a = a[d[i]].Nodes;
+            }
+        }
+
+        static public bool Common5Loaded()
+        {
+            var filePath = Data.getMapping("/system/common5_en.pac");
+            filePath = Data.activeDirectory + filePath;
+            if (filePath.Length > 0)
+                return true;
+            return false;
+        }
+
+        static public Image GetPortrait(TreeNode node)
+        {
+            var texturePath = ((NodeInfo)node.Tag).portraitPath;
+            if (texturePath != null && texturePath.Length > 0)
+            {
+                var filePath = Data.getMapping("/system/common5_en.pac");
+                filePath = Data.activeDirectory + filePath;
+                if (filePath.Length > 0)
+                {
+                    if (lastLoadedComPath != filePath)
+                    {
+                        lastLoadedComPath = filePath;
+                        comFile.Replace(filePath);
+                    }
+                    var tex = (TEX0Node)comFile.FindChild(texturePath, true);
+                    Image img = null;
+                    try
+                    {
+                        img = tex.GetImage(0);
+                    }
+                    catch (Exception) { }
+                    return img;
+                }
+            }
+
+            return null;
+        }
+
+        static public Image GetIcon(TreeNode node)
+        {
+            var texturePath = ((NodeInfo)node.Tag).iconPath;
+            if (texturePath != null && texturePath.Length > 0)
+            {
+                var filePath = Data.getMapping("/system/common5_en.pac");
+                filePath = Data.activeDirectory + filePath;
+                if (filePath.Length > 0)
+                {
+                    if (lastLoadedComPath != filePath)
+                    {
+                        lastLoadedComPath = filePath;
+                        comFile.Replace(filePath);
+                    }
+                    var tex = (TEX0Node)comFile.FindChild(texturePath, true);
+                    Image img = tex.GetImage(0);
+                    return img;
+
+                }
+            }
+
+            return null;
+        }
+
+        static public Image GetTitle(TreeNode node)
+        {
+            var texturePath = ((NodeInfo)node.Tag).titlePath;
+            if (texturePath != null && texturePath.Length > 0)
+            {
+                var filePath = Data.getMapping("/system/common5_en.pac");
+                filePath = Data.activeDirectory + filePath;
+                if (filePath.Length > 0)
+                {
+                    if (lastLoadedComPath != filePath)
+                    {
+                        lastLoadedComPath = filePath;
+                        comFile.Replace(filePath);
+                    }
+                    var tex = (TEX0Node)comFile.FindChild(texturePath, true);
+                    Image img = tex.GetImage(0);
+                    return img;
+
+                }
+            }
+
+            return null;
+        }
+
+        static public void SetPortrait(TreeNode node)
+        {
+            var dialog = new TextureConverterDialog();
+            var tex = (TEX0Node)comFile.FindChild(((NodeInfo)node.Tag).portraitPath, true);
+            if (dialog.ShowDialog(null, tex) == DialogResult.OK)
+            {
+                comFile.Export(lastLoadedComPath);
+            }
+        }
+
+        static public void SetIcon(TreeNode node)
+        {
+            var dialog = new TextureConverterDialog();
+            var tex = (TEX0Node)comFile.FindChild(((NodeInfo)node.Tag).iconPath, true);
+            if (dialog.ShowDialog(null, tex) == DialogResult.OK)
+            {
+                comFile.Export(lastLoadedComPath);
+            }
+        }
+
+        static public void SetTitle(TreeNode node)
+        {
+            var dialog = new TextureConverterDialog();
+            var tex = (TEX0Node)comFile.FindChild(((NodeInfo)node.Tag).titlePath, true);
+            if (dialog.ShowDialog(null, tex) == DialogResult.OK)
+            {
+                comFile.Export(lastLoadedComPath);
+            }
+        }
+
+    }
+
+
+}
