@@ -6,12 +6,8 @@ using System.IO;
 
 using System.Media;
 
-using BrawlLib.IO;
-using BrawlLib.Wii;
 using BrawlLib.SSBB;
-using BrawlLib.Memory;
 using BrawlLib.SSBB.ResourceNodes;
-using BrawlLib.Modeling;
 
 
 namespace WindowsFormsApplication1
@@ -114,7 +110,6 @@ namespace WindowsFormsApplication1
         static public bool Common5Loaded()
         {
             var filePath = Data.getMapping("/system/common5_en.pac");
-            filePath = Data.activeDirectory + filePath;
             if (filePath.Length > 0)
                 return true;
             return false;
@@ -126,9 +121,9 @@ namespace WindowsFormsApplication1
             if (texturePath != null && texturePath.Length > 0)
             {
                 var filePath = Data.getMapping("/system/common5_en.pac");
-                filePath = Data.activeDirectory + filePath;
                 if (filePath.Length > 0)
                 {
+                    filePath = Data.activeDirectory + filePath;
                     if (lastLoadedComPath != filePath)
                     {
                         lastLoadedComPath = filePath;
@@ -154,9 +149,9 @@ namespace WindowsFormsApplication1
             if (texturePath != null && texturePath.Length > 0)
             {
                 var filePath = Data.getMapping("/system/common5_en.pac");
-                filePath = Data.activeDirectory + filePath;
                 if (filePath.Length > 0)
                 {
+                    filePath = Data.activeDirectory + filePath;
                     if (lastLoadedComPath != filePath)
                     {
                         lastLoadedComPath = filePath;
@@ -178,9 +173,9 @@ namespace WindowsFormsApplication1
             if (texturePath != null && texturePath.Length > 0)
             {
                 var filePath = Data.getMapping("/system/common5_en.pac");
-                filePath = Data.activeDirectory + filePath;
                 if (filePath.Length > 0)
                 {
+                    filePath = Data.activeDirectory + filePath;
                     if (lastLoadedComPath != filePath)
                     {
                         lastLoadedComPath = filePath;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using BrawlLib.SSBB.ResourceNodes;
-using BrawlLib.IO;
 using System.IO;
 using System.Xml;
 using System.Xml.Linq;

@@ -117,6 +117,7 @@ namespace WindowsFormsApplication1
             if(savePath.FileName.Length > 0)
             {
                 Data.SaveXml(savePath.FileName);
+                this.lastRiivolutionPath = savePath.FileName;
             }
             savePath.Dispose();
         }
@@ -335,8 +336,8 @@ namespace WindowsFormsApplication1
                 AddColouredText(richTextBox1.Text);
                 this.richTextBox1.SelectionStart = cursorLocation;
                 Data.rawCustomXML = richTextBox1.Text;
+                this.textColoring = false;
             }
-            this.textColoring = false;
         }
 
         private void updateCustomXMLDisplay()
