@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Windows.Forms;
 using WindowsFormsApplication1;
 using Xunit;
@@ -100,6 +101,29 @@ namespace BrawlFileReplacement.Tests
                 Assert.Null(Get<PictureBox>(form, "pictureBox_Portrait").Image);
                 Assert.Null(Get<PictureBox>(form, "pictureBox_Icon").Image);
                 Assert.True(Get<Label>(form, "Common5Warning").Visible);
+            }
+            File.Delete(xml);
+        }
+
+        [Fact]
+        public void SaveBeforeAnyPathAsksWhereToSave()
+        {
+            string xml = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            using (Form1 form = Show())
+            using (Timer answer = new Timer())
+            {
+                Data.setMapping("/fighter/mario/FitMario00.pac", "/mods/mario.pac");
+                // Types the path into the save dialog that Save opens, and confirms it.
+                answer.Tick += delegate
+                {
+                    answer.Stop();
+                    Form dialog = Application.OpenForms[Application.OpenForms.Count - 1];
+                    dialog.Controls.OfType<ComboBox>().First(box => box.Text.Length == 0).Text = xml;
+                    dialog.Controls.OfType<Button>().First(button => button.Text == "Save").PerformClick();
+                };
+                answer.Start();
+                ((ToolStripMenuItem)Get<MenuStrip>(form, "menuStrip1").Items["fileToolStripMenuItem"]).DropDownItems["saveToolStripMenuItem"].PerformClick();
+                Assert.Contains("external=\"/mods/mario.pac\"", File.ReadAllText(xml));
             }
             File.Delete(xml);
         }

@@ -500,6 +500,12 @@ namespace WindowsFormsApplication1
 
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (this.lastRiivolutionPath.Length == 0)
+            {
+                //nothing opened or saved yet, so ask where to save
+                this.saveRiivolutionXMLToolStripMenuItem_Click(sender, e);
+                return;
+            }
             Data.SaveXml(this.lastRiivolutionPath);
         }
     }
