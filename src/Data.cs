@@ -146,8 +146,6 @@ namespace WindowsFormsApplication1
 		{
 			if (filename.Length < 1)
 				return;
-			//Xml document for override
-			XmlDocument doc = new XmlDocument();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = true;
 			settings.Indent = true;
