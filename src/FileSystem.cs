@@ -41,12 +41,12 @@ namespace WindowsFormsApplication1
                         node = node.Parent;
                     else
                     {
-                        TreeNode a = new TreeNode(reader.GetAttribute("Name"));
+                        TreeNode newNode = new TreeNode(reader.GetAttribute("Name"));
                         if (node != null)
-                            node.Nodes.Add(a);
+                            node.Nodes.Add(newNode);
                         else
-                            nodes.Add(a);
-                        node = a;
+                            nodes.Add(newNode);
+                        node = newNode;
                     }
                 }
                 if (reader.Name.CompareTo("File") == 0)
@@ -55,7 +55,7 @@ namespace WindowsFormsApplication1
                         nodes.Add(reader.GetAttribute("Name"));
                     else
                     {
-                        TreeNode a = node.Nodes.Add(reader.GetAttribute("Name"));
+                        TreeNode newNode = node.Nodes.Add(reader.GetAttribute("Name"));
                         NodeInfo tag = new NodeInfo();
                         tag.portraitPath = "";
                         if (reader.GetAttribute("portrait") != null)
@@ -66,10 +66,10 @@ namespace WindowsFormsApplication1
                         tag.titlePath = "";
                         if (reader.GetAttribute("title") != null)
                         tag.titlePath = reader.GetAttribute("title");
-                        a.Tag = tag;
+                        newNode.Tag = tag;
                         if (reader.GetAttribute("simple") != null)
                         {
-                            AddSimple(reader.GetAttribute("simple"),a.FullPath,a);
+                            AddSimple(reader.GetAttribute("simple"),newNode.FullPath,newNode);
                         }
 
                     }
@@ -78,32 +78,32 @@ namespace WindowsFormsApplication1
             reader.Close();
         }
 
-        static private void AddSimple(string path, string value, TreeNode realNode)
+        static private void AddSimple(string path, string fullPath, TreeNode realNode)
         {
-            string[] d = path.Split('/');
-            value = '/' + value.Replace('\\','/');
-            var name = value.Substring(value.LastIndexOf('/') + 1); 
-            var a = simpleRoot;
-            for(int i=0; i <= d.Length; i++)
+            string[] folders = path.Split('/');
+            fullPath = '/' + fullPath.Replace('\\','/');
+            var name = fullPath.Substring(fullPath.LastIndexOf('/') + 1); 
+            var nodes = simpleRoot;
+            for(int i=0; i <= folders.Length; i++)
             {
-                if (i == d.Length) {
-                    var c = new TreeNode(name);
-                    c.ToolTipText = value;
+                if (i == folders.Length) {
+                    var fileNode = new TreeNode(name);
+                    fileNode.ToolTipText = fullPath;
                     NodeInfo tag = new NodeInfo();
                     NodeInfo realTag = (NodeInfo)realNode.Tag;
                     tag.portraitPath = realTag.portraitPath;
                     tag.iconPath = realTag.iconPath;
                     tag.titlePath = realTag.titlePath;
-                    c.Tag = tag;
-                    a.Add(c);
+                    fileNode.Tag = tag;
+                    nodes.Add(fileNode);
                     return;
                 }
-                if (a[d[i]] == null) 
+                if (nodes[folders[i]] == null) 
                 {
-                    a.Add(d[i]).Name = d[i];
-                    a[(a.Count - 1)].ToolTipText = "simpleFolder";
+                    nodes.Add(folders[i]).Name = folders[i];
+                    nodes[nodes.Count - 1].ToolTipText = "simpleFolder";
                 }
-                a = a[d[i]].Nodes;
+                nodes = nodes[folders[i]].Nodes;
             }
         }
 
