@@ -255,9 +255,9 @@ namespace WindowsFormsApplication1
                 //If yes, then remove it and all the colors in the string
                 if (colorTableIndex != -1)
                 {
-                    int indexofBracket = rtfText.IndexOf('}', colorTableIndex);
+                    int indexOfBracket = rtfText.IndexOf('}', colorTableIndex);
 
-                    rtfText = rtfText.Remove(colorTableIndex, indexofBracket - colorTableIndex);
+                    rtfText = rtfText.Remove(colorTableIndex, indexOfBracket - colorTableIndex);
 
                     //Now add your own colortbl after the colortbl; in the string
                     rtfText = rtfText.Insert(colorTableIndex, "colortbl ;\\red255\\green0\\blue0;\\red0\\green128\\blue0;\\red0\\green0\\blue255;}");
