@@ -257,7 +257,7 @@ namespace WindowsFormsApplication1
                 {
                     int indexOfBracket = rtfText.IndexOf('}', colorTableIndex);
 
-                    rtfText = rtfText.Remove(colorTableIndex, indexOfBracket - colorTableIndex);
+                    rtfText = rtfText.Remove(colorTableIndex, indexOfBracket - colorTableIndex + 1);
 
                     //Now add your own colortbl after the colortbl; in the string
                     rtfText = rtfText.Insert(colorTableIndex, "colortbl ;\\red255\\green0\\blue0;\\red0\\green128\\blue0;\\red0\\green0\\blue255;}");
@@ -368,6 +368,7 @@ namespace WindowsFormsApplication1
                 textBoxGCTFile.Text = Data.gctPath;
                 checkBoxOcarina.Checked = true;
             }
+            file.Dispose();
         }
 
         private void checkBoxOcarina_CheckedChanged(object sender, EventArgs e)
@@ -444,6 +445,7 @@ namespace WindowsFormsApplication1
                 Data.activateMapping(this.treeViewSimple.SelectedNode.ToolTipText, true);
                 this.checkSimpleNodes(this.treeViewSimple.Nodes[0]);
             }
+            file.Dispose();
         }
 
         private void treeViewSimple_AfterCheck(object sender, TreeViewEventArgs e)
